@@ -2,6 +2,356 @@ namespace TortaBex.CytetraService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserOrg", Namespace="http://Cytetra/Services/Data")]
+    public class UserOrg : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserPayAdjCodeGroup", Namespace="http://Cytetra/Services/Data")]
+    public class UserPayAdjCodeGroup : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WorkContract", Namespace="http://Cytetra/Services/Data")]
+    public class WorkContract : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WorkPattern", Namespace="http://Cytetra/Services/Data")]
+    public class WorkPattern : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EmploymentType", Namespace="http://Cytetra/Services/Data")]
+    public class EmploymentType : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EmployeeMinimumWageChange", Namespace="http://Cytetra/Services/Data")]
+    public class EmployeeMinimumWageChange : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OpenReportPagesResponse", Namespace="http://Cytetra/Services/Data")]
+    public class OpenReportPagesResponse : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int PageCountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ReportIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int PageCount {
+            get {
+                return this.PageCountField;
+            }
+            set {
+                if ((this.PageCountField.Equals(value) != true)) {
+                    this.PageCountField = value;
+                    this.RaisePropertyChanged("PageCount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ReportId {
+            get {
+                return this.ReportIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ReportIdField, value) != true)) {
+                    this.ReportIdField = value;
+                    this.RaisePropertyChanged("ReportId");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CloseReportPagesResponse", Namespace="http://Cytetra/Services/Data")]
+    public class CloseReportPagesResponse : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReportDefinition", Namespace="http://Cytetra/Services/Data")]
+    public class ReportDefinition : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ReportParameterDefinition[] ParametersField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string XRefCodeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ReportParameterDefinition[] Parameters {
+            get {
+                return this.ParametersField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ParametersField, value) != true)) {
+                    this.ParametersField = value;
+                    this.RaisePropertyChanged("Parameters");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string XRefCode {
+            get {
+                return this.XRefCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.XRefCodeField, value) != true)) {
+                    this.XRefCodeField = value;
+                    this.RaisePropertyChanged("XRefCode");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReportParameterDefinition", Namespace="http://Cytetra/Services/Data")]
+    public class ReportParameterDefinition : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.Guid> UniqueIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> UniqueId {
+            get {
+                return this.UniqueIdField;
+            }
+            set {
+                if ((this.UniqueIdField.Equals(value) != true)) {
+                    this.UniqueIdField = value;
+                    this.RaisePropertyChanged("UniqueId");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ListValue", Namespace="http://Cytetra/Services/Data")]
+    public class ListValue : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Report", Namespace="http://Cytetra/Services/Data")]
+    public class Report : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ReportColumnDefinition[] ColumnDefinitionsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ReportRow[] RowsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ReportColumnDefinition[] ColumnDefinitions {
+            get {
+                return this.ColumnDefinitionsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ColumnDefinitionsField, value) != true)) {
+                    this.ColumnDefinitionsField = value;
+                    this.RaisePropertyChanged("ColumnDefinitions");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ReportRow[] Rows {
+            get {
+                return this.RowsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RowsField, value) != true)) {
+                    this.RowsField = value;
+                    this.RaisePropertyChanged("Rows");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReportColumnDefinition", Namespace="http://Cytetra/Services/Data")]
+    public class ReportColumnDefinition : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReportRow", Namespace="http://Cytetra/Services/Data")]
+    public class ReportRow : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string[] ColumnValuesField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] ColumnValues {
+            get {
+                return this.ColumnValuesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ColumnValuesField, value) != true)) {
+                    this.ColumnValuesField = value;
+                    this.RaisePropertyChanged("ColumnValues");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFNotificationData", Namespace="http://Cytetra/Services/Data")]
+    public class DFNotificationData : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private DFObject DataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int NotificationDataIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DFObject Data {
+            get {
+                return this.DataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataField, value) != true)) {
+                    this.DataField = value;
+                    this.RaisePropertyChanged("Data");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int NotificationDataId {
+            get {
+                return this.NotificationDataIdField;
+            }
+            set {
+                if ((this.NotificationDataIdField.Equals(value) != true)) {
+                    this.NotificationDataIdField = value;
+                    this.RaisePropertyChanged("NotificationDataId");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFNotificationEvent", Namespace="http://Cytetra/Services/Data")]
+    public class DFNotificationEvent : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EventTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int NotificationDataIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EventType {
+            get {
+                return this.EventTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EventTypeField, value) != true)) {
+                    this.EventTypeField = value;
+                    this.RaisePropertyChanged("EventType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int NotificationDataId {
+            get {
+                return this.NotificationDataIdField;
+            }
+            set {
+                if ((this.NotificationDataIdField.Equals(value) != true)) {
+                    this.NotificationDataIdField = value;
+                    this.RaisePropertyChanged("NotificationDataId");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFNotificationAck", Namespace="http://Cytetra/Services/Data")]
+    public class DFNotificationAck : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFAckNotificationResponse", Namespace="http://Cytetra/Services/Data")]
+    public class DFAckNotificationResponse : DFObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="VersionUpdateFile", Namespace="http://Cytetra/Services/Data")]
     public class VersionUpdateFile : DFObject {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -193,6 +543,167 @@ namespace TortaBex.CytetraService {
                 if ((this.ResultCodeField.Equals(value) != true)) {
                     this.ResultCodeField = value;
                     this.RaisePropertyChanged("ResultCode");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFGetClientSiteUriResponse", Namespace="http://Cytetra/Services/Data")]
+    public class DFGetClientSiteUriResponse : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UriField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Uri {
+            get {
+                return this.UriField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UriField, value) != true)) {
+                    this.UriField = value;
+                    this.RaisePropertyChanged("Uri");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFAuthenticateResponse", Namespace="http://Cytetra/Services/Data")]
+    public class DFAuthenticateResponse : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SessionTicketField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SessionTicket {
+            get {
+                return this.SessionTicketField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SessionTicketField, value) != true)) {
+                    this.SessionTicketField = value;
+                    this.RaisePropertyChanged("SessionTicket");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFInsertResponse", Namespace="http://Cytetra/Services/Data")]
+    public class DFInsertResponse : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int InsertedCountField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int InsertedCount {
+            get {
+                return this.InsertedCountField;
+            }
+            set {
+                if ((this.InsertedCountField.Equals(value) != true)) {
+                    this.InsertedCountField = value;
+                    this.RaisePropertyChanged("InsertedCount");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFUpdateResponse", Namespace="http://Cytetra/Services/Data")]
+    public class DFUpdateResponse : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int UpdatedCountField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int UpdatedCount {
+            get {
+                return this.UpdatedCountField;
+            }
+            set {
+                if ((this.UpdatedCountField.Equals(value) != true)) {
+                    this.UpdatedCountField = value;
+                    this.RaisePropertyChanged("UpdatedCount");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFDeleteResponse", Namespace="http://Cytetra/Services/Data")]
+    public class DFDeleteResponse : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DeletedCountField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DeletedCount {
+            get {
+                return this.DeletedCountField;
+            }
+            set {
+                if ((this.DeletedCountField.Equals(value) != true)) {
+                    this.DeletedCountField = value;
+                    this.RaisePropertyChanged("DeletedCount");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFResponseList", Namespace="http://Cytetra/Services/Data")]
+    public class DFResponseList : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private DFObject[] ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DFObject[] Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ResultField, value) != true)) {
+                    this.ResultField = value;
+                    this.RaisePropertyChanged("Result");
+                }
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DFResponse", Namespace="http://Cytetra/Services/Data")]
+    public class DFResponse : DFObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private DFObject ResultField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DFObject Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ResultField, value) != true)) {
+                    this.ResultField = value;
+                    this.RaisePropertyChanged("Result");
                 }
             }
         }
