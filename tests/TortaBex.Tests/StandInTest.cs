@@ -12,6 +12,7 @@ namespace TortaBex.Tests {
         protected const string Company = "TortaBex";
         protected const string UserName = "admin";
         protected const string Password = "secret";
+        protected const string Subscriber = "TortaBexSubscriber";
         protected readonly string Address;
         protected readonly CytetraServiceClient Client;
         readonly ServiceHost host;
@@ -22,7 +23,10 @@ namespace TortaBex.Tests {
             Address = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/CytetraService.svc";
             listener.Stop();
             host = CytetraStandInService.Open(Address, new NameValueCollection {
-                { "CompanyName", Company }, { "UserName", UserName }, { "Password", Password } });
+                { "CompanyName", Company }, { "UserName", UserName }, { "Password", Password },
+                { "SubscriberReferenceCode", Subscriber }, { "Version", "2.1.0.0" }, { "MandatoryMinimalVersion", "1.5.0.0" },
+                { "VersionComment", "Faster report pages." }, { "InstallationFile", "InstallationFile.txt" },
+                { "WorkflowValidationsFile", "WorkflowValidations.xml" } });
             Client = new CytetraServiceClient("CytetraService", Address);
         }
 
