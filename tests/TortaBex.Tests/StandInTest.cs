@@ -6,6 +6,10 @@ using System.Net.Sockets;
 using System.ServiceModel;
 using CytetraStandIn;
 using TortaBex.CytetraService;
+using Xunit;
+
+// Mono's WCF reads the client configuration with shared state that is not safe from several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TortaBex.Tests {
     public abstract class StandInTest : IDisposable {
