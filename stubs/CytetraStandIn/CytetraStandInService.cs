@@ -73,6 +73,7 @@ namespace CytetraStandIn {
             UserOf(sessionTicket);
             var key = KeyOf(entity);
             if (records.ContainsKey(key) && !updateIfExists) throw new FaultException(key + " exists already.");
+            if (entity is Employee employee) employee.LastModifiedTimestamp = DateTime.Now;
             records[key] = entity;
             Notify("Insert", entity);
             return new DFInsertResponse { InsertedCount = 1 };
@@ -82,6 +83,7 @@ namespace CytetraStandIn {
             UserOf(sessionTicket);
             var key = KeyOf(entity);
             if (!records.ContainsKey(key) && !insertIfMissing) throw new FaultException(key + " does not exist.");
+            if (entity is Employee employee) employee.LastModifiedTimestamp = DateTime.Now;
             records[key] = entity;
             Notify("Update", entity);
             return new DFUpdateResponse { UpdatedCount = 1 };
@@ -208,7 +210,7 @@ namespace CytetraStandIn {
         OpenReportPagesResponse OpenPages(OpenReportPagesRequest request) {
             if (request.PageSize < 1) throw new FaultException("PageSize must be 1 or more.");
             var report = ReportOf(request.XRefCode, request.Parameters);
-            var pages = Enumerable.Range(0, (report.Rows.Length + request.PageSize - 1) / request.PageSize)
+            var pages = Enumerable.Range(0, (int)((report.Rows.Length + (long)request.PageSize - 1) / request.PageSize))
                 .Select(i => new Report { ColumnDefinitions = report.ColumnDefinitions, Rows = report.Rows.Skip(i * request.PageSize).Take(request.PageSize).ToArray() })
                 .ToArray();
             var reportId = Guid.NewGuid().ToString();

@@ -19,6 +19,7 @@ namespace TortaBex.Tests {
         public void GetEmployeesKeepsThoseThatMatchItsFilters() {
             var found = Client.Query(ticket, new GetEmployeesRequest { OrgUnitXRefCode = "Store2" }).Result;
             Assert.Equal(new[] { "E2" }, found.Cast<Employee>().Select(e => e.XRefCode));
+            Assert.Equal(2, Client.Query(ticket, new GetEmployeesRequest { UpdatedAfter = DateTime.Now.AddHours(-1) }).Result.Length);
         }
 
         [Fact]

@@ -33,6 +33,8 @@ namespace TortaBex.Tests {
         [Fact]
         public void AReportReadInTwoPagesThenClosed() {
             Assert.Throws<FaultException>(() => Client.Execute(ticket, new OpenReportPagesRequest { XRefCode = "Employee", PageSize = 0 }));
+            var whole = (OpenReportPagesResponse)Client.Execute(ticket, new OpenReportPagesRequest { XRefCode = "Employee", PageSize = int.MaxValue }).Result;
+            Assert.Equal(1, whole.PageCount);
             var opened = (OpenReportPagesResponse)Client.Execute(ticket, new OpenReportPagesRequest { XRefCode = "Employee", PageSize = 2 }).Result;
             Assert.Equal(2, opened.PageCount);
             var first = (Report)Client.Execute(ticket, new GetReportPageRequest { ReportId = opened.ReportId, PageNumber = 1 }).Result;
